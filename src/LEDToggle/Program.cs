@@ -26,12 +26,12 @@ namespace LEDToggle
         [STAThread]
         public static void Main(string[] args)
         {
-            Program P = new Program();
+            Program program = new Program();
             try
             {
                 Wireless.Transceiver.Open();
-                P.InitializeComponent();
-                P.Run();
+                program.InitializeComponent();
+                program.Run();
             }
             catch (Exception ex)
             {
